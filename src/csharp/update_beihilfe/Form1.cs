@@ -1,0 +1,9 @@
+namespace Update_Beihilfe;
+
+public sealed partial class Form1 : System.Windows.Forms.Form
+{
+    public Form1()
+    {
+        InitializeComponent();
+    }
+}
