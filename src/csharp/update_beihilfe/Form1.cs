@@ -1,9 +1,0 @@
-namespace Update_Beihilfe;
-
-public sealed partial class Form1 : System.Windows.Forms.Form
-{
-    public Form1()
-    {
-        InitializeComponent();
-    }
-}
