@@ -15,6 +15,7 @@ namespace Update_Beihilfe
         {
             Shown += new EventHandler(Form1_Shown);
             strPfadSource = "https://www.update-server.example/Formulare/Update-Dateien/";
+            if (Interaction.Environ("BEIHILFE_UPDATE_SOURCE") != "") strPfadSource = Interaction.Environ("BEIHILFE_UPDATE_SOURCE");
             strPfadProgramm = "";
             strPfadUpdateDaten = Interaction.Environ("allusersprofile") + @"\HaNaSoftware\";
             strPfadUpdateProgramm = Interaction.Environ("allusersprofile") + @"\HaNaSoftware\";
@@ -190,6 +191,7 @@ namespace Update_Beihilfe
             // Aktion 1 Programmverzeichnis Update
             // *********************************************************************************
             nrAktion = 1;
+            oTimer.Start();
             lbl_OK1.Visible = true;
             lbl.Visible = true;
             lbl.Text = "Programm erneuern.......";
@@ -217,6 +219,7 @@ namespace Update_Beihilfe
             // *********************************************************************************
             Label lbl3 = lbl_Aktion3;
             nrAktion = 3;
+            oTimer.Start();
             lbl_OK3.Visible = true;
             lbl3.Visible = true;
             lbl3.Text = "Hilfesystem erneuert.......";
@@ -239,6 +242,7 @@ namespace Update_Beihilfe
             // *********************************************************************************
             Label lbl4 = lbl_Aktion4;
             nrAktion = 4;
+            oTimer.Start();
             lbl_OK4.Visible = true;
             lbl4.Visible = true;
             lbl4.Text = "Dateien erneuern.......";
