@@ -41,6 +41,17 @@ namespace Update_Beihilfe.Tests
             }
         }
 
+        // The update source: a folder that holds the files, each saying which it is.
+        private string Serve(params string[] files)
+        {
+            var source = Path.Combine(root, "Server");
+            Directory.CreateDirectory(source);
+            foreach (var file in files)
+                File.WriteAllText(Path.Combine(source, file), "served " + file);
+            Environment.SetEnvironmentVariable("BEIHILFE_UPDATE_SOURCE", source + "/");
+            return source;
+        }
+
         private sealed class Seen
         {
             public readonly List<string> Messages = new List<string>();
@@ -135,11 +146,7 @@ namespace Update_Beihilfe.Tests
         [Fact]
         public void UpdateDownloadsEveryFileIntoItsFolder()
         {
-            var source = Path.Combine(root, "Server");
-            Directory.CreateDirectory(source);
-            foreach (var file in new[] { "Beihilfe.exe", "Beihilfe-info.exe", "Beihilfe.chm", "TeamViewerQS.exe" })
-                File.WriteAllText(Path.Combine(source, file), "served " + file);
-            Environment.SetEnvironmentVariable("BEIHILFE_UPDATE_SOURCE", source + "/");
+            var source = Serve("Beihilfe.exe", "Beihilfe-info.exe", "Beihilfe.chm", "TeamViewerQS.exe");
             var program = Path.Combine(root, "Programm");
             Install("2.30.0.0", program);
 
@@ -159,11 +166,7 @@ namespace Update_Beihilfe.Tests
         [Fact]
         public void UpdateReportsFilesMissingOnTheServer()
         {
-            var source = Path.Combine(root, "Server");
-            Directory.CreateDirectory(source);
-            foreach (var file in new[] { "Beihilfe.exe", "Beihilfe-info.exe", "TeamViewerQS.exe" })
-                File.WriteAllText(Path.Combine(source, file), "served " + file);
-            Environment.SetEnvironmentVariable("BEIHILFE_UPDATE_SOURCE", source + "/");
+            Serve("Beihilfe.exe", "Beihilfe-info.exe", "TeamViewerQS.exe");
             Install("2.30.0.0", Path.Combine(root, "Programm"));
 
             var seen = Run(startUpdate: true);
