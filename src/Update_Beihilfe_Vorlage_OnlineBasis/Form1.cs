@@ -100,8 +100,10 @@ namespace Update_Beihilfe
             {
                 try
                 {
-                    var fileIn = Update_Beihilfe.My.MyProject.Computer.FileSystem.OpenTextFileReader(strPfadUpdateDaten + "Datenpfad_Beihilfe.txt");
-                    strPfadUpdateDaten = fileIn.ReadLine();
+                    using var fileIn = Update_Beihilfe.My.MyProject.Computer.FileSystem.OpenTextFileReader(strPfadUpdateDaten + "Datenpfad_Beihilfe.txt");
+                    var zeile = fileIn.ReadLine();
+                    if (Strings.Len(zeile) > 0)
+                        strPfadUpdateDaten = zeile;
                     if (!strPfadUpdateDaten.EndsWith(@"\"))
                     {
                         strPfadUpdateDaten += @"\";
@@ -145,7 +147,10 @@ namespace Update_Beihilfe
 
             flag_Fehler = false;
             if (Strings.Len(strPfadProgramm) < 3)
+            {
                 Interaction.MsgBox("Unbekannter kritischer Fehler beim Update.\n\nUpdate muss beendet werden.", MsgBoxStyle.Critical, strUpdateMsg_Info);
+                btn_UpdateStart.Visible = false;
+            }
             else
             {
                 anzahl_alt = Strings.Split(stralteVersion, ".", -1, CompareMethod.Binary);
@@ -159,6 +164,9 @@ namespace Update_Beihilfe
                         f = false;
                         break;
                     }
+
+                    if (Conversion.Val(anzahl_alt[i]) > Conversion.Val(anzahl_Min[i]))
+                        break;
                 }
 
                 strPfadDaten = strPfadUpdateDaten + @"Beihilfe\Daten\Daten_allgemein\";
@@ -197,9 +205,9 @@ namespace Update_Beihilfe
             lbl.Text = "Programm erneuern.......";
             Programmupdate();
             Ok = lbl_OK1;
-            Ok.Image = Update_Beihilfe.My.Resources.Resources.OK;
             if (!flag_Fehler)
             {
+                Ok.Image = Update_Beihilfe.My.Resources.Resources.OK;
                 lbl.BackColor = System.Drawing.Color.Green;
             }
             else
@@ -225,9 +233,9 @@ namespace Update_Beihilfe
             lbl3.Text = "Hilfesystem erneuert.......";
             Hilfesystem_update();
             Ok = lbl_OK3;
-            Ok.Image = Update_Beihilfe.My.Resources.Resources.OK;
             if (!flag_Fehler)
             {
+                Ok.Image = Update_Beihilfe.My.Resources.Resources.OK;
                 lbl3.BackColor = System.Drawing.Color.Green;
             }
             else
@@ -248,9 +256,9 @@ namespace Update_Beihilfe
             lbl4.Text = "Dateien erneuern.......";
             Dateien_update();
             Ok = lbl_OK4;
-            Ok.Image = Update_Beihilfe.My.Resources.Resources.OK;
             if (!flag_Fehler)
             {
+                Ok.Image = Update_Beihilfe.My.Resources.Resources.OK;
                 lbl4.BackColor = System.Drawing.Color.Green;
             }
             else

@@ -129,6 +129,10 @@ namespace Update_Beihilfe.Tests
             Assert.StartsWith("Für die bei Ihnen genutzte Version: 2.9.5.0\n", seen.Controls["btn_Update_Ende"].Text);
             Assert.Equal(Color.Red, seen.Controls["btn_Update_Ende"].BackColor);
             Assert.False(seen.Controls["btn_UpdateStart"].Visible);
+
+            // The first part that differs decides: a newer major version passes though its minor is lower.
+            Install("3.0.0.0", "/opt/Beihilfe");
+            Assert.True(Run().Controls["btn_UpdateStart"].Visible);
         }
 
         [Fact]

@@ -29,6 +29,10 @@ static class Module1
                 ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
+            finally
+            {
+                pr.Dispose();
+            }
         }
         return false;
     }
