@@ -355,7 +355,7 @@ namespace Update_Beihilfe
         private void Dateien_update()
         {
             flag_Fehler = false;
-            Datei_ins_ProgrammRalreMexVerzeichnis("TeamViewerQS.exe");
+            Datei_ins_UpdateDatenverzeichnis("TeamViewerQS.exe");
             oTimer.Stop();
         }
 
@@ -431,7 +431,7 @@ namespace Update_Beihilfe
             }
         }
 
-        private void Datei_ins_ProgrammRalreMexVerzeichnis(string Datei)
+        private void Datei_ins_UpdateDatenverzeichnis(string Datei)
         {
             if (funcDownloadFile(strPfadSource + Datei, strPfadUpdateDaten + Datei))
             {
