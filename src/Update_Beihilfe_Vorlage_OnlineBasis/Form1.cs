@@ -48,16 +48,16 @@ namespace Update_Beihilfe
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler = new EventHandler(oTimer_Tick);
+                var handler = new EventHandler(oTimer_Tick);
                 if (_oTimer != null)
                 {
-                    _oTimer.Tick -= EventHandler;
+                    _oTimer.Tick -= handler;
                 }
 
                 _oTimer = value;
                 if (_oTimer != null)
                 {
-                    _oTimer.Tick += EventHandler;
+                    _oTimer.Tick += handler;
                 }
             }
         }
@@ -142,7 +142,6 @@ namespace Update_Beihilfe
                 stralteVersion = File.ReadLine();
                 strPfadProgramm = File.ReadLine();
                 File.Close();
-                File = null;
             }
 
             flag_Fehler = false;
@@ -153,11 +152,10 @@ namespace Update_Beihilfe
             }
             else
             {
-                anzahl_alt = Strings.Split(stralteVersion, ".", -1, CompareMethod.Binary);
+                anzahl_alt = Strings.Split(stralteVersion, ".");
                 anzahl_Min = Strings.Split(strMindestversion, ".");
                 f = true;
-                var loopTo = 3;
-                for (var i = 0; i <= loopTo; i++)
+                for (var i = 0; i <= 3; i++)
                 {
                     if (Conversion.Val(anzahl_alt[i]) < Conversion.Val(anzahl_Min[i]))
                     {
@@ -220,8 +218,6 @@ namespace Update_Beihilfe
 
             // Aktion 2 StandardDaten in EDV-Daten Update
             // *********************************************************************************
-            Label lbl2 = lbl_Aktion2;
-            lbl2 = null;
 
             // Aktion 3 Hilfe auf dem neuesten Stand bringen
             // *********************************************************************************
@@ -269,7 +265,6 @@ namespace Update_Beihilfe
             Application.DoEvents();
             lbl4 = null;
 
-            oTimer.Stop();
             oTimer.Stop();
             btn_Update_Ende.Location = new System.Drawing.Point(5, 410);
             btn_Update_Ende.Size = new System.Drawing.Size(840, 90);
@@ -404,8 +399,7 @@ namespace Update_Beihilfe
             int i;
 
             // Copy Files
-            var loopTo = sFileList.Length - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (i = 0; i <= sFileList.Length - 1; i++)
             {
                 string sFileName;
                 sFileName = sFileList[i].Substring(sFileList[i].LastIndexOf(@"\") + 1);
@@ -419,8 +413,7 @@ namespace Update_Beihilfe
             {
                 var sDirList = System.IO.Directory.GetDirectories(sSrcPath);
                 string sDirName;
-                var loopTo1 = sDirList.Length - 1;
-                for (i = 0; i <= loopTo1; i++)
+                for (i = 0; i <= sDirList.Length - 1; i++)
                 {
                     if (sDirList[i] != sDestPath)
                     {

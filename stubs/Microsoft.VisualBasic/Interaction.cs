@@ -10,11 +10,6 @@ namespace Microsoft.VisualBasic
         Exclamation = 48
     }
 
-    public enum CompareMethod
-    {
-        Binary = 0
-    }
-
     public static class Interaction
     {
         public static string Environ(string Expression)
@@ -36,11 +31,11 @@ namespace Microsoft.VisualBasic
 
     public static class Strings
     {
-        public static string[] Split(string Expression, string Delimiter = " ", int Limit = -1, CompareMethod Compare = CompareMethod.Binary)
+        public static string[] Split(string Expression, string Delimiter)
         {
             if (string.IsNullOrEmpty(Expression))
                 return new[] { "" };
-            return Limit < 0 ? Expression.Split(new[] { Delimiter }, StringSplitOptions.None) : Expression.Split(new[] { Delimiter }, Limit, StringSplitOptions.None);
+            return Expression.Split(new[] { Delimiter }, StringSplitOptions.None);
         }
 
         public static int Len(string Expression)
